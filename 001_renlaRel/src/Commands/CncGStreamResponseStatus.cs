@@ -1,0 +1,31 @@
+using System.IO.Ports;
+using renlaRel;
+
+namespace renlaRel.Commands
+{
+    /// <summary>
+    /// Enthält mögliche zustände des CNC
+    /// </summary>
+    public enum CncGStreamResponseStatus
+    {
+        /// <summary>
+        /// Ergebnis passt nicht.
+        /// </summary>
+        None = 1100,
+
+        /// <summary>
+        /// Okay, Ergebnis ist ok.
+        /// </summary>
+        Ok = 1,
+
+        /// <summary>
+        /// Ausgang nach Fehler.
+        /// </summary>
+        Error = 0,
+        /// <summary>
+        /// Alarm has the same number as CncMachineStatus.Alarm, so a cast between the two enums
+        /// keeps that meaning.
+        /// </summary>
+        Alarm = 600
+    }
+}

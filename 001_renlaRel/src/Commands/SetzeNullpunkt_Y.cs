@@ -1,0 +1,69 @@
+using renlaRel;
+
+namespace renlaRel.Commands {
+    internal class SetzeNullpunkt_Y : CommandBase
+    {
+        /// <summary>
+        /// Must be assigned through Initialize before the constructor runs, otherwise reading the
+        /// active button fails.
+        /// </summary>
+        private static Form1 velrotro_zugriff_Form1;
+
+        public static void Initialize(Form1 velrotro_my_Form1)
+
+        {
+            velrotro_zugriff_Form1 = velrotro_my_Form1;
+        }
+
+        public SetzeNullpunkt_Y()
+            : base()
+        {
+            // The selected zero number is stored globally even when it is out of range and nothing
+            // is sent.
+            variablen.aktueller_NP_nr = velrotro_zugriff_Form1.aktiver_rb();
+
+            // Abfrage auf gültige Nullpunkt-Nr. 1-6 N54-N59
+            if (variablen.aktueller_NP_nr < 1) return;
+            // Outside 1 to 6 the constructor leaves early, so Instruction stays at its base value.
+            if (variablen.aktueller_NP_nr > 6) return;
+
+            // Only the Y axis is zeroed, for example "G10P2L20Y0" when zero point 2 is selected; X
+            // and Z of that zero point are unchanged.
+            if (variablen.aktueller_NP_nr == 1)
+            {
+                Instruction = ConvertToByteArray("G10P1L20Y0" + EnvironmentExt.NewLine);
+                InfoText = "Nullpunkt 1 Y neu gesetzt";
+            }
+
+            if (variablen.aktueller_NP_nr == 2)
+            {
+                Instruction = ConvertToByteArray("G10P2L20Y0" + EnvironmentExt.NewLine);
+                InfoText = "Nullpunkt 2 Y neu gesetzt";
+            }
+
+            if (variablen.aktueller_NP_nr == 3)
+            {
+                Instruction = ConvertToByteArray("G10P3L20Y0" + EnvironmentExt.NewLine);
+                InfoText = "Nullpunkt 3 Y neu gesetzt";
+            }
+
+            if (variablen.aktueller_NP_nr == 4)
+            {
+                Instruction = ConvertToByteArray("G10P4L20Y0" + EnvironmentExt.NewLine);
+                InfoText = "Nullpunkt 4 Y neu gesetzt";
+            }
+
+            if (variablen.aktueller_NP_nr == 5)
+            {
+                Instruction = ConvertToByteArray("G10P5L20Y0" + EnvironmentExt.NewLine);
+                InfoText = "Nullpunkt 5 Y neu gesetzt";
+            }
+
+            if (variablen.aktueller_NP_nr == 6)
+            {
+                Instruction = ConvertToByteArray("G10P6L20Y0" + EnvironmentExt.NewLine);
+                InfoText = "Nullpunkt 6 Y neu gesetzt";
+            }
+        }
+    }
+}
