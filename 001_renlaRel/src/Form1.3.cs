@@ -30,7 +30,7 @@ namespace renlaRel
     }
 
     /// <summary>
-    /// Operating modes of the panel; IDLE comes last, so its value is 8.
+    /// Operating modes of the panel; NONE comes last, after IDLE (8), so its value is 9.
     /// </summary>
     public enum Betriebsart
     {
@@ -42,7 +42,8 @@ namespace renlaRel
         STOP,
         HALT,
         CHECK,
-        IDLE
+        IDLE,
+        NONE
     }
 
     /// <summary>

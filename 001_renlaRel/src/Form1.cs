@@ -14,6 +14,91 @@ namespace renlaRel
 {
     public partial class Form1 : Form
     {
+        #region Felder und Konstruktor
+
+        private CommandExecuter _executer;
+        private GuiStateMachine _guiMachine;
+        private startup_warten _loadScreen;
+        /// <summary>
+        /// Unterdrückt genau eine Alarm-Meldung (nach dem NC-Reset).
+        /// </summary>
+        private bool skipError;
+
+        /// <summary>
+        /// Der Startbildschirm wird vor InitializeComponent gemerkt, weil schon das Setzen der
+        /// Fenstergröße Form1_SizeChanged und damit RelocateLoadScreen auslöst.
+        /// </summary>
+        public Form1(startup_warten loadScreen)
+        {
+            _loadScreen = loadScreen;
+            InitializeComponent();
+
+            Buttons_Control.Initialize(this);
+            Form1_aufbauen.Initialize(this);
+            Restweg.Initialize(this);
+            AkiviereNullpunkt.Initialize(this);
+            FahreNull_XY.Initialize(this);
+            FahreNull_Z.Initialize(this);
+            Fahre_mpos_plus_Z.Initialize(this);
+            Group_Control.Initialize(this);
+            SetzeNullpunkt_X.Initialize(this);
+            SetzeNullpunkt_Y.Initialize(this);
+            SetzeNullpunkt_Z.Initialize(this);
+            SetzeNullpunkt_XYZ.Initialize(this);
+            Parameter_EEProm.Initialize(this);
+
+            _executer = new CommandExecuter();
+            _executer.DataReceived += CommandExecuter_DataReceived;
+            _executer.StatusReceived += CommandExecuter_StatusReceived;
+            _executer.NullpunkteAusCncReceived += CommandExecuter_NullpunkteAusCncReceived;
+            _executer.StreamingFinished += CommandExecuter_StreamingFinished;
+            _executer.ParameterAusCncReceived += CommandExecuter_ParameterAusCncReceived;
+
+            _guiMachine = new GuiStateMachine();
+            _guiMachine.InitializeDispModeMap(Buttons_Control.Disp_Mode_REF, Buttons_Control.Disp_Mode_EDIT,
+                                              Buttons_Control.Disp_Mode_JOG, Buttons_Control.Disp_Mode_JOGRUN,
+                                              Buttons_Control.Disp_Mode_RUN, Buttons_Control.Disp_Mode_STOP,
+                                              Buttons_Control.Disp_Mode_HALT, Buttons_Control.Disp_Mode_CHECK,
+                                              Buttons_Control.Disp_Mode_IDLE);
+            Buttons_Control.Disp_Mode_REF();
+        }
+
+        /// <summary>
+        /// Nummer 1..6 des gewählten Nullpunkts (rB_NP1_aktiv .. rB_NP6_aktiv), 0 wenn keiner
+        /// gewählt ist.
+        /// </summary>
+        public int aktiver_rb()
+        {
+            RadioButton[] np_auswahl = { rB_NP1_aktiv, rB_NP2_aktiv, rB_NP3_aktiv, rB_NP4_aktiv, rB_NP5_aktiv, rB_NP6_aktiv };
+            for (int i = 0; i < np_auswahl.Length; i++)
+            {
+                if (np_auswahl[i].Checked)
+                {
+                    return i + 1;
+                }
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// Höchste Nullpunktnummer (G59), von der aus die Z-Achse sicher angefahren wird.
+        /// </summary>
+        private int hochste_np_nr()
+        {
+            return 6;
+        }
+
+        /// <summary>
+        /// Zentriert den Startbildschirm über dem Hauptfenster.
+        /// </summary>
+        private void RelocateLoadScreen()
+        {
+            _loadScreen.Location = new Point(this.Left + (this.Width - _loadScreen.Width) / 2,
+                                             this.Top + (this.Height - _loadScreen.Height) / 2);
+        }
+
+        #endregion Felder und Konstruktor
+
         //  ##                 ##     //
         //  ##    Sonstiges    ##     //
         //  ##                 ##     //
@@ -862,6 +947,42 @@ namespace renlaRel
         //  ##    ANFang       ##      //
         //  ##                 ##      //
         #region "Einstellungen laden speichern"
+        public static void load_settings()
+        {
+            variablen.pfad_save_gcode = Settings.Default.pfad_save_gcode;
+            variablen.form1_breit = Settings.Default.form1_breit;
+            variablen.form1_hoch = Settings.Default.form1_hoch;
+            variablen.g_code_box_posX = Settings.Default.g_code_fenster_posX;
+            variablen.g_code_box_posY = Settings.Default.g_code_fenster_posY;
+            variablen.g_code_box_breit = Settings.Default.g_code_fenster_breit;
+            variablen.g_code_box_hoch = Settings.Default.g_code_fenster_hoch;
+            variablen.grafik_box_posX = Settings.Default.grafik_fenster_posX;
+            variablen.grafik_box_posY = Settings.Default.grafik_fenster_posY;
+            variablen.grafik_box_breit = Settings.Default.grafik_fenster_breit;
+            variablen.grafik_box_hoch = Settings.Default.grafik_fenster_hoch;
+            variablen.pfad_load_gcode = Settings.Default.pfad_load_gcode;
+
+            variablen.grafik_zoom = Settings.Default.grafik_zoom;
+            variablen.grafik_panX = Settings.Default.grafik_panX;
+            variablen.grafik_panY = Settings.Default.grafik_panY;
+
+            variablen.grafik_bett_show = Settings.Default.grafik_bett_show;
+            variablen.grafik_color_hintergrund = Settings.Default.grafik_color_hintergrund;
+
+            variablen.grafik_color_bett = Settings.Default.grafik_color_bett;
+            variablen.grafik_color_akt_NP = Settings.Default.grafik_color_akt_NP;
+            variablen.grafik_akt_NP_show = Settings.Default.grafik_akt_NP_show;
+
+            variablen.grafik_color_NPs = Settings.Default.grafik_color_NPs;
+            variablen.grafik_NPs_show = Settings.Default.grafik_NPs_show;
+
+            variablen.grafik_color_bahn_oben = Settings.Default.grafik_color_bahn_oben;
+            variablen.grafik_bahn_oben_show = Settings.Default.grafik_bahn_oben_show;
+
+            variablen.grafik_color_bahn_unten = Settings.Default.grafik_color_bahn_unten;
+            variablen.grafik_bahn_unten_show = Settings.Default.grafik_bahn_unten_show;
+        }
+
         public static void save_settings()
         {
             Settings.Default.pfad_save_gcode = variablen.pfad_save_gcode;

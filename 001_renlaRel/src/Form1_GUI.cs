@@ -86,8 +86,35 @@ namespace renlaRel
                 Restweg.mpos_anzeigen();
 
                 variablen.nps_gelesen = true;
+                Buttons_Control.Display_Nullpunkte_Text();
+                Buttons_Control.Display_Nullpunkte_Farbe();
             }
         } // end Event: CommandExecuter_NullpunkteAusCncReceived()
+
+        private void CommandExecuter_ParameterAusCncReceived(object sender, ParameterAusCncReceivedEventArgs e)
+        {
+            // Marshals to the UI thread like the other handlers.
+            if (this.textBox_rx.InvokeRequired)
+            {
+                this.textBox_rx.Invoke(new MethodInvoker(() => CommandExecuter_ParameterAusCncReceived(sender, e)));
+                return;
+            }
+
+            CustomCulture.SetCommaToPoint();
+            foreach (var parameter in e.Parameter)
+            {
+                variablen.Parameter[parameter.Key] = parameter.Value.Trim();
+            }
+            variablen.p27 = Convert.ToDouble(variablen.Parameter[27]);
+            variablen.p130 = Convert.ToDouble(variablen.Parameter[130]);
+            variablen.p131 = Convert.ToDouble(variablen.Parameter[131]);
+            variablen.p132 = Convert.ToDouble(variablen.Parameter[132]);
+            Buttons_Control.Display_Parameter_Text();
+
+            // The parameters are the last of the start-up reads, so the splash is done.
+            _loadScreen.StatusLabel3.Text = "Parameter aus CNC gelesen";
+            _loadScreen.Hide();
+        } // end Event: CommandExecuter_ParameterAusCncReceived()
         
         private void CommandExecuter_StatusReceived(object sender, StatusInfoEventArgs e)
         {

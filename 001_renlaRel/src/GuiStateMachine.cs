@@ -112,4 +112,25 @@ namespace renlaRel {
             return this.CurrentBetriebsart;
         }
     }
+
+    /// <summary>
+    /// Schlüssel der Übergangstabelle: Betriebsart und Aktivität, nach Wert verglichen.
+    /// </summary>
+    public class StateTransition {
+        public Betriebsart CurrentBetriebsart { get; }
+        public Activity Activity { get; }
+
+        public StateTransition(Betriebsart currentBetriebsart, Activity activity) {
+            this.CurrentBetriebsart = currentBetriebsart;
+            this.Activity = activity;
+        }
+
+        public override bool Equals(object obj) {
+            return obj is StateTransition other && this.CurrentBetriebsart == other.CurrentBetriebsart && this.Activity == other.Activity;
+        }
+
+        public override int GetHashCode() {
+            return 17 + 31 * this.CurrentBetriebsart.GetHashCode() + 31 * 31 * this.Activity.GetHashCode();
+        }
+    }
 }

@@ -19,9 +19,10 @@ namespace renlaRel.Commands
         Ok = 1,
 
         /// <summary>
-        /// Ausgang nach Fehler.
+        /// Ausgang nach Fehler; error:N wird als 100 + N gespeichert, so dass error:5 den Code 105
+        /// und damit konstanten.fehler[5] ergibt.
         /// </summary>
-        Error = 0,
+        Error = 100,
         /// <summary>
         /// Alarm has the same number as CncMachineStatus.Alarm, so a cast between the two enums
         /// keeps that meaning.

@@ -115,7 +115,7 @@ namespace renlaRel.Commands
                 if ((status == CncGStreamResponseStatus.Ok || status == CncGStreamResponseStatus.Alarm || status == CncGStreamResponseStatus.Error))
                 {
                     // The enum value is added to the parsed code, so error:20 is stored as
-                    // (int)Error + 20.
+                    // (int)Error + 20 = 120.
                     int number = (int)status + ParseStatusNumber(status, value);
                     statusses.Add(new Tuple<CncGStreamResponseStatus, int>(status, number));
                 }
