@@ -21,9 +21,9 @@ namespace renlaRel
         /// </summary>
         private void CommandExecuter_DataReceived(object sender, SerialDataEventArgs e)
         {
-            if (StatusLbl.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                StatusLbl.Invoke(new MethodInvoker(() => CommandExecuter_DataReceived(sender, e)));
+                this.Invoke(new MethodInvoker(() => CommandExecuter_DataReceived(sender, e)));
                 return;
             }
 
@@ -65,9 +65,9 @@ namespace renlaRel
         {
             // Marshals to the UI thread. The status label text is set in the same invoked
             // delegate, after the recursive call has finished its work.
-            if (this.textBox_rx.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                this.textBox_rx.Invoke(new MethodInvoker(() => { CommandExecuter_NullpunkteAusCncReceived(sender, e);
+                this.Invoke(new MethodInvoker(() => { CommandExecuter_NullpunkteAusCncReceived(sender, e);
                 _loadScreen.StatusLabel2.Text = "Nullpunkte aus CNC gelesen"; }));
                 return;
             }
@@ -94,9 +94,9 @@ namespace renlaRel
         private void CommandExecuter_ParameterAusCncReceived(object sender, ParameterAusCncReceivedEventArgs e)
         {
             // Marshals to the UI thread like the other handlers.
-            if (this.textBox_rx.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                this.textBox_rx.Invoke(new MethodInvoker(() => CommandExecuter_ParameterAusCncReceived(sender, e)));
+                this.Invoke(new MethodInvoker(() => CommandExecuter_ParameterAusCncReceived(sender, e)));
                 return;
             }
 
@@ -119,9 +119,9 @@ namespace renlaRel
         private void CommandExecuter_StatusReceived(object sender, StatusInfoEventArgs e)
         {
             // Runs on the UI thread so the controls and StatusCheckTimer are only touched there.
-            if (this.textBox_rx.InvokeRequired)
+            if (this.InvokeRequired)
             {
-                this.textBox_rx.Invoke(new MethodInvoker(() => CommandExecuter_StatusReceived(sender, e)));
+                this.Invoke(new MethodInvoker(() => CommandExecuter_StatusReceived(sender, e)));
                 return;
             }
 

@@ -24,6 +24,7 @@ namespace ScintillaNET
             Multiline = true;
             WordWrap = false;
             AcceptsTab = true;
+            AcceptsReturn = true;
             ScrollBars = ScrollBars.Both;
             HideSelection = false;
             MaxLength = int.MaxValue;

@@ -284,6 +284,12 @@ public class SerialPort
                 {
                     return;
                 }
+            }
+            // Wie ein echter Treiber meldet der Port kurz nacheinander eintreffende Antworten
+            // (etwa den Statusbericht und das "ok" der Leerzeile danach) gemeinsam.
+            Thread.Sleep(10);
+            lock (_pufferSperre)
+            {
                 _neueDaten = false;
             }
             DataReceived?.Invoke(this, null);
