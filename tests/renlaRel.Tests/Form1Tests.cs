@@ -69,6 +69,30 @@ namespace renlaRel.Tests
         }
 
         [Fact]
+        public void G_Code_Editor_zaehlt_Zeilen_und_springt_zur_Zeile()
+        {
+            using (var fenster = new Form())
+            {
+                var editor = new GCodeEditor { Dock = DockStyle.Fill };
+                fenster.Controls.Add(editor);
+                fenster.Show();
+                editor.Text = string.Join("\n", Enumerable.Range(1, 40).Select(i => "G1 X" + i));
+
+                Assert.Equal(40, editor.Lines.Length);
+                Assert.Equal("40 Zeilen", editor.Controls.Find("m_rowCountLbl", true)[0].Text);
+
+                // The user types the line number beside "Springen" and clicks it
+                editor.Controls.Find("m_lineJumpTb", true)[0].Text = "25";
+                ((Button)editor.Controls.Find("m_JumpToLineBtn", true)[0]).PerformClick();
+                Assert.Equal("G1 X25", ((TextBox)editor.Controls.Find("m_editor", true)[0]).SelectedText);
+
+                // Jumping back up and to the first line stays inside the text
+                editor.MarkLine(1);
+                Assert.Equal("G1 X1", ((TextBox)editor.Controls.Find("m_editor", true)[0]).SelectedText);
+            }
+        }
+
+        [Fact]
         public void Werkseinstellungen_ergeben_je_Parameter_einen_Befehl()
         {
             var befehle = EEPromParameterParser.Parse(Resources.Factory_SetUp_MF70);
