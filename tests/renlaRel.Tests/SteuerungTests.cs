@@ -191,22 +191,41 @@ namespace renlaRel.Tests
         {
             _p.Referenzfahrt();
             _form.tabControl1.SelectedTab = _form.Online;
-            _form.g_code_fenster.Text = "G90 G0 X-10 Y-10 Z-5\nG1 Z-8 F600\nG1 X-30 Y-20\nG0 Z-5";
-            using (var dialoge = new DialogBeantworter())
+            _form.g_code_fenster.Text = "G90 G0 X-10 Y-10 Z-5\nG1 Z-8 F600\nG1 X-20\nG1 Y-20\nG1 X-30\nG1 X-30 Y-20\nG0 Z-5";
+            _form.pg_ende_auswahl_1.Checked = true;
+            using (var dialoge = new DialogBeantworter(t => t.Contains("nochmal") ? DialogResult.No : (DialogResult?)null))
             {
+                TestHilfen.Rufe(_form, "textBox_tx_Click", _form, EventArgs.Empty);   // the user clicks into the editor
                 _form.StartBtn.PerformClick();
-                Assert.True(TestHilfen.Warte(() => _form.label27.Text == "Run", 10000));
+                Assert.True(TestHilfen.Warte(() => _form.label27.Text == "Run" && _p.Maschine.CurrentBetriebsart == Betriebsart.RUN, 10000));
+
+                // Pause holds the machine, Continue lets it finish
+                _form.PauseBtn.PerformClick();
+                Assert.Equal(Betriebsart.HALT, _p.Maschine.CurrentBetriebsart);
+                Assert.True(TestHilfen.Warte(() => _form.label27.Text == "Hold"));
+                string angehalten = _form.xTxtBx.Text + _form.yTxtBx.Text;
+                TestHilfen.Warte(() => false, 1500);
+                Assert.Equal(angehalten, _form.xTxtBx.Text + _form.yTxtBx.Text);
+                _form.ContinueBtn.PerformClick();
+                Assert.Equal(Betriebsart.RUN, _p.Maschine.CurrentBetriebsart);
+
                 Assert.True(TestHilfen.Warte(() => _form.label27.Text == "Idle" && _form.zTxtBx.Text == "-005.000", 30000));
                 Assert.Equal("-030.000", _form.xTxtBx.Text);
                 Assert.Equal("-020.000", _form.yTxtBx.Text);
+                // End of program: asked whether to run it again, "No" returns to manual mode
+                Assert.True(TestHilfen.Warte(() => dialoge.Texte.Any(t => t.Contains("nochmal starten"))));
+                Assert.Equal(_form.MaschineHand, _form.tabControl1.SelectedTab);
                 Assert.True(_form.StartBtn.Enabled);
                 Assert.DoesNotContain(dialoge.Texte, t => t.StartsWith("Fehler"));
             }
+            _form.pg_ende_auswahl_1.Checked = false;
+            _form.tabControl1.SelectedTab = _form.Online;
 
             // An unknown word in line 3: the check pass stops, marks the line and names grbl's error 20
             _form.g_code_fenster.Text = "G90 G0 X-10\nG0 Y-10\nG1 X-20 W5 F100\nG0 Z-2";
             using (var dialoge = new DialogBeantworter())
             {
+                TestHilfen.Rufe(_form, "textBox_tx_Click", _form, EventArgs.Empty);   // the user clicks into the editor
                 _form.StartBtn.PerformClick();
                 Assert.True(TestHilfen.Warte(() => dialoge.Texte.Any(t => t.StartsWith("Fehler")), 15000), string.Join("|", dialoge.Texte));
                 Assert.Contains(dialoge.Texte, t => t.Contains("Zeile 3") && t.Contains(konstanten.fehler[20]));
@@ -219,6 +238,7 @@ namespace renlaRel.Tests
             _form.g_code_fenster.Text = "G90 G0 X-10\nG0 X-500";
             using (var dialoge = new DialogBeantworter())
             {
+                TestHilfen.Rufe(_form, "textBox_tx_Click", _form, EventArgs.Empty);   // the user clicks into the editor
                 _form.StartBtn.PerformClick();
                 Assert.True(TestHilfen.Warte(() => dialoge.Texte.Any(t => t.Contains("Maschinengrenze") || t.StartsWith("ALARM:602")), 15000), string.Join("|", dialoge.Texte));
             }
