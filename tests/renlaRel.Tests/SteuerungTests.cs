@@ -21,6 +21,7 @@ namespace renlaRel.Tests
 
         public GestartetesProgramm()
         {
+            TestHilfen.WinFormsKontext();
             Environment.SetEnvironmentVariable("GRBL_STANDIN_PORT", "/dev/ttyACM0");
             Splash.Show();
             Form = new Form1(Splash);
@@ -80,6 +81,7 @@ namespace renlaRel.Tests
 
         public SteuerungTests(GestartetesProgramm programm)
         {
+            TestHilfen.WinFormsKontext();
             _p = programm;
             _form = programm.Form;
         }
@@ -308,7 +310,17 @@ namespace renlaRel.Tests
             _form.button9.PerformClick();
             Assert.True(variablen.RefNotwendig);
             Assert.True(_form.RefBtn.Enabled);
+
+            // The NC reset on the Entwickler tab unlocks the controller after an alarm as well
             _p.Referenzfahrt();
+            using (new DialogBeantworter())
+            {
+                _p.Executer.Excecute(new GLineBefehl("G0 Y-900"));
+                Assert.True(TestHilfen.Warte(() => _form.label27.Text.StartsWith("Alarm")));
+            }
+            _form.tabControl1.SelectedTab = _form.Entwickler;
+            _form.ResetNcBtn.PerformClick();
+            Assert.True(TestHilfen.Warte(() => _form.label27.Text == "Idle"), _form.label27.Text);
         }
 
         [Fact]
@@ -378,6 +390,7 @@ namespace renlaRel.Tests
         [Fact]
         public void Ohne_Steuerung_bietet_der_Port_Dialog_einen_eingegebenen_Port_an()
         {
+            TestHilfen.WinFormsKontext();
             Environment.SetEnvironmentVariable("GRBL_STANDIN_PORT", " ");
             using (var splash = new startup_warten())
             using (var form = new Form1(splash))

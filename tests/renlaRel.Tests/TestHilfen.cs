@@ -13,6 +13,15 @@ namespace renlaRel.Tests
 {
     internal static class TestHilfen
     {
+        /// <summary>
+        /// Lets the program's async handlers (RefBtn_Click, Form1_Shown, ...) continue on this
+        /// thread's message queue, as they do in the program, instead of on xunit's context.
+        /// </summary>
+        public static void WinFormsKontext()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        }
+
         /// <summary>Pumps the WinForms message queue until the condition holds or the time runs out.</summary>
         public static bool Warte(Func<bool> bedingung, int ms = 10000)
         {
