@@ -205,6 +205,8 @@ namespace renlaRel.Tests
                 _form.PauseBtn.PerformClick();
                 Assert.Equal(Betriebsart.HALT, _p.Maschine.CurrentBetriebsart);
                 Assert.True(TestHilfen.Warte(() => _form.label27.Text == "Hold"));
+                // The status polls go on while holding; once the display has caught up, nothing moves
+                TestHilfen.Warte(() => false, 1000);
                 string angehalten = _form.xTxtBx.Text + _form.yTxtBx.Text;
                 TestHilfen.Warte(() => false, 1500);
                 Assert.Equal(angehalten, _form.xTxtBx.Text + _form.yTxtBx.Text);
