@@ -24,14 +24,10 @@ namespace renlaRel
         /// </summary>
         private bool skipError;
 
-        /// <summary>
-        /// Der Startbildschirm wird vor InitializeComponent gemerkt, weil schon das Setzen der
-        /// Fenstergröße Form1_SizeChanged und damit RelocateLoadScreen auslöst.
-        /// </summary>
         public Form1(startup_warten loadScreen)
         {
-            _loadScreen = loadScreen;
             InitializeComponent();
+            _loadScreen = loadScreen;
 
             Buttons_Control.Initialize(this);
             Form1_aufbauen.Initialize(this);
