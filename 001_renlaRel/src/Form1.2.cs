@@ -16,9 +16,9 @@ namespace renlaRel
         {
             if (Convert.ToDouble(textBox_par27.Text) != Convert.ToDouble(variablen.Parameter[27]))
             {
-                DialogResult = MessageBox.Show("soll Parameter $27 \nmit dem neuen neuer Wert >" + textBox_par27.Text + "<\nüberschrieben werden ?", "Frage     ", MessageBoxButtons.YesNo);
+                DialogResult antwort = MessageBox.Show("soll Parameter $27 \nmit dem neuen neuer Wert >" + textBox_par27.Text + "<\nüberschrieben werden ?", "Frage     ", MessageBoxButtons.YesNo);
 
-                if (DialogResult == DialogResult.Yes)
+                if (antwort == DialogResult.Yes)
                 {
                     // The string parameter and its numeric copy p27 are set together before
                     // Setze_P027 runs, and the read-back afterwards refreshes the values from the

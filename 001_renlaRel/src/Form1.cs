@@ -261,14 +261,14 @@ namespace renlaRel
 
         private void MainFrm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Cancel is set from the answer to the question. The shutdown branch below tests the
-            // form's own DialogResult, not this answer.
-            e.Cancel = (MessageBox.Show("wollen Sie das Programm beenden ?", "Frage", MessageBoxButtons.YesNo) == DialogResult.No);
-            if (this.DialogResult == DialogResult.Yes)
+            // Cancel is set from the answer to the question. On "Ja" the form closes and Main
+            // returns after ShowDialog, which ends the program.
+            DialogResult antwort = MessageBox.Show("wollen Sie das Programm beenden ?", "Frage", MessageBoxButtons.YesNo);
+            e.Cancel = (antwort == DialogResult.No);
+            if (antwort == DialogResult.Yes)
             {
                 save_settings();
                 _executer.Stop();
-                Application.Exit();
             }
         }
         private void MainFrm_KeyUp(object sender, KeyEventArgs e)

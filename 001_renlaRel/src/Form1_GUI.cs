@@ -929,10 +929,10 @@ namespace renlaRel
             // The zero point being set is the one chosen by the radio buttons, not necessarily the
             // one active in the controller.
             variablen.aktueller_NP_nr = aktiver_rb();
-            this.DialogResult = MessageBox.Show("wollen Sie den Nullpunkt >" + variablen.aktueller_NP_nr.ToString() + "< setzen ?",
+            DialogResult antwort = MessageBox.Show("wollen Sie den Nullpunkt >" + variablen.aktueller_NP_nr.ToString() + "< setzen ?",
                     "Frage",
                     MessageBoxButtons.YesNo);
-            if (this.DialogResult == DialogResult.Yes)
+            if (antwort == DialogResult.Yes)
             {
                 // Order: store the current position as the zero point, read the table back for the
                 // display, activate it, then poll the status.

@@ -45,7 +45,8 @@ namespace Microsoft.Office.Interop.Outlook
         public Attachments Attachments { get; } = new Attachments();
 
         /// <summary>
-        /// Zeigt das Mailfenster; nur Modal == true wartet, bis es geschlossen ist.
+        /// Zeigt das Mailfenster und wartet, bis es geschlossen ist: ein mit Show() geöffnetes
+        /// Fenster bliebe unter Mono gesperrt, solange das Hauptfenster modal läuft.
         /// </summary>
         public void Display(object Modal)
         {
@@ -77,14 +78,7 @@ namespace Microsoft.Office.Interop.Outlook
             tabelle.SetColumnSpan(inhalt, 2);
             fenster.Controls.Add(tabelle);
 
-            if (Modal is bool modal && modal)
-            {
-                fenster.ShowDialog();
-            }
-            else
-            {
-                fenster.Show();
-            }
+            fenster.ShowDialog();
         }
     }
 

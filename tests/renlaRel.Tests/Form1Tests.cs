@@ -1,5 +1,8 @@
+using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using renlaRel.Commands;
 using renlaRel.Properties;
@@ -60,6 +63,21 @@ namespace renlaRel.Tests
                 Assert.Equal(2.5, variablen.grafik_zoom);
                 Assert.Equal(Color.Orange.ToArgb(), variablen.grafik_color_bahn_oben.ToArgb());
                 Assert.False(variablen.grafik_bahn_unten_show);
+
+                // A start without user.config reads the defaults; saving only the port then, as
+                // the port scan does, keeps the colours
+                string testhost = Path.GetFileName(Assembly.GetEntryAssembly().Location) + "_";
+                foreach (string datei in Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories)
+                                                  .Where(d => d.Contains(testhost)))
+                {
+                    File.Delete(datei);
+                }
+                Settings.Default.Reload();
+                Form1.load_settings();
+                Settings.Default.COM_Port = "/dev/ttyACM0";
+                Settings.Default.Save();
+                Settings.Default.Reload();
+                Assert.Equal(Color.White.ToArgb(), Settings.Default.grafik_color_hintergrund.ToArgb());
             }
             finally
             {

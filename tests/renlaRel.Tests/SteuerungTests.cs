@@ -344,12 +344,12 @@ namespace renlaRel.Tests
             }
             Assert.False(File.Exists(konstanten.Log_FileName));
 
-            using (new DialogBeantworter(t => DialogResult.No))
+            string mail = null;
+            using (new DialogBeantworter(t => DialogResult.No, f => { mail = f.Text; f.Close(); }))
             {
                 _p.Taste(Keys.Control | Keys.L);
             }
-            var mail = Application.OpenForms.Cast<Form>().Single(f => f.Text.StartsWith("Support - Anfrage"));
-            mail.Close();
+            Assert.StartsWith("Support - Anfrage", mail);
         }
 
         [Fact]
@@ -384,6 +384,45 @@ namespace renlaRel.Tests
         {
             Instruction = ConvertToByteArray(zeile + EnvironmentExt.NewLine);
             InfoText = zeile;
+        }
+    }
+
+    public class ModalesHauptfensterTests
+    {
+        [Fact]
+        public void Nullpunkt_setzen_laesst_das_Fenster_offen_und_Schliessen_speichert_die_Einstellungen()
+        {
+            TestHilfen.WinFormsKontext();
+            Environment.SetEnvironmentVariable("GRBL_STANDIN_PORT", "/dev/ttyACM0");
+            using (var splash = new startup_warten())
+            using (var form = new Form1(splash))
+            using (var dialoge = new DialogBeantworter(t => DialogResult.Yes))
+            {
+                bool offenNachNullpunkt = false;
+                var ablauf = new Timer { Interval = 100 };
+                ablauf.Tick += (s, e) =>
+                {
+                    ablauf.Stop();
+                    TestHilfen.Warte(() => form.textBox_par132.Text.Length > 0, 20000);
+                    TestHilfen.Rufe(form, "NullpunktSetBtn_Click", form, EventArgs.Empty);
+                    TestHilfen.Warte(() => false, 500);
+                    offenNachNullpunkt = form.Visible;
+                    variablen.form1_breit = 1111;
+                    form.Close();
+                };
+                splash.Show();
+                ablauf.Start();
+                // As Program.Main shows it
+                form.ShowDialog();
+
+                Assert.True(offenNachNullpunkt);
+                Assert.Contains(dialoge.Texte, t => t.Contains("Nullpunkt >"));
+                Assert.Single(dialoge.Texte, t => t.Contains("Programm beenden"));
+                Properties.Settings.Default.Reload();
+                Assert.Equal(1111, Properties.Settings.Default.form1_breit);
+                Properties.Settings.Default.Reset();
+                Form1.load_settings();
+            }
         }
     }
 
