@@ -137,9 +137,8 @@ namespace Utilities.GUI
             klick.Width = 10;
             klick.Type = ScintillaNET.MarginType.Symbol;
             klick.Sensitive = true;
-            // Mask 1 << 2 = 4 lets this margin show marker 2 only; marker 0 from MarkLine is not
-            // drawn here.
-            klick.Mask = 1 << 2;
+            // Mask 1 << 0 = 1 lets this margin show marker 0, the line marked by MarkLine.
+            klick.Mask = 1 << 0;
         }
 
         public void Clear()
@@ -231,9 +230,8 @@ namespace Utilities.GUI
                     {
                         // Only the first dropped file is loaded.
                         string path = a.GetValue(0).ToString();
-                        // Writes m_editor directly rather than through Text, so the line count
-                        // label and m_currentLineNumber keep their previous values.
-                        m_editor.Text = File.ReadAllText(path);
+                        // Through Text, so the line count label and m_currentLineNumber are reset.
+                        Text = File.ReadAllText(path);
                     }
                 }
             };

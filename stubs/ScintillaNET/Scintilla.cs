@@ -1,11 +1,13 @@
 // Stand-in (Attrappe) für die Bibliothek ScintillaNET (jacobslusser.ScintillaNET), die NuGet hier
 // nicht liefert. Enthält nur, was GCodeEditor aufruft: ein mehrzeiliges WinForms-Textfeld statt
 // des Scintilla-Editors. Stile, Lexer, Schlüsselwörter und Ränder werden nur aufbewahrt; eine
-// markierte Zeile wird als Auswahl gezeigt (HideSelection = false).
+// markierte Zeile wird als Auswahl gezeigt (HideSelection = false), wie in Scintilla nur, wenn
+// ein Rand den Marker in seiner Maske führt.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace ScintillaNET
@@ -93,15 +95,17 @@ namespace ScintillaNET
             MarkeZeigen();
         }
 
-        // Wählt die Zeile der zuletzt gesetzten Marke aus, ohne zu rollen; ohne Marke keine Auswahl.
+        // Wählt die Zeile der zuletzt gesetzten sichtbaren Marke aus, ohne zu rollen; ohne sie keine
+        // Auswahl. Sichtbar ist eine Marke, deren Bit die Maske eines Randes mit Breite enthält.
         private void MarkeZeigen()
         {
-            if (_marken.Count == 0)
+            int letzte = _marken.FindLastIndex(m => Margins.Eintraege.Any(rand => rand.Width > 0 && (rand.Mask & (1u << m.Value)) != 0));
+            if (letzte < 0)
             {
                 SelectionLength = 0;
                 return;
             }
-            Line zeile = Lines[_marken[_marken.Count - 1].Key];
+            Line zeile = Lines[_marken[letzte].Key];
             Select(zeile.Position, zeile.Text.Length);
         }
 
@@ -195,6 +199,8 @@ namespace ScintillaNET
     {
         private readonly Dictionary<int, T> _eintraege = new Dictionary<int, T>();
 
+        internal IEnumerable<T> Eintraege => _eintraege.Values;
+
         public T this[int index]
         {
             get
@@ -267,7 +273,7 @@ namespace ScintillaNET
     }
 
     /// <summary>
-    /// Ein Rand neben dem Text; wird nur aufbewahrt, nicht gezeichnet.
+    /// Ein Rand neben dem Text; wird nicht gezeichnet, seine Maske entscheidet, welche Marker sichtbar sind.
     /// </summary>
     public class Margin
     {
