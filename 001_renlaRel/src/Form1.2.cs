@@ -14,7 +14,15 @@ namespace renlaRel
 
         private void label_par27_Click(object sender, EventArgs e)
         {
-            if (Convert.ToDouble(textBox_par27.Text) != Convert.ToDouble(variablen.Parameter[27]))
+            double neuerWert;
+            if (!double.TryParse(textBox_par27.Text, out neuerWert))
+            {
+                // Keine Zahl: nichts senden, die Anzeige zeigt wieder den gespeicherten Wert.
+                MessageBox.Show("Wert $27 >" + textBox_par27.Text + "< ist keine Zahl.          ", "Meldung");
+                Buttons_Control.Display_Parameter_Text();
+                return;
+            }
+            if (neuerWert != Convert.ToDouble(variablen.Parameter[27]))
             {
                 DialogResult antwort = MessageBox.Show("soll Parameter $27 \nmit dem neuen neuer Wert >" + textBox_par27.Text + "<\nüberschrieben werden ?", "Frage     ", MessageBoxButtons.YesNo);
 
@@ -74,26 +82,34 @@ namespace renlaRel
 
         private void handbuchToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Hilfe_Handbuch Handbuch = new Hilfe_Handbuch();
-            Handbuch.ShowDialog();
+            using (Hilfe_Handbuch Handbuch = new Hilfe_Handbuch())
+            {
+                Handbuch.ShowDialog();
+            }
         }
 
         private void kontaktToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Hilfe_Kontakt Kontakt = new Hilfe_Kontakt();
-            Kontakt.ShowDialog();
+            using (Hilfe_Kontakt Kontakt = new Hilfe_Kontakt())
+            {
+                Kontakt.ShowDialog();
+            }
         }
 
         private void aufUpdatePrüfenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Hilfe_Update Update = new Hilfe_Update();
-            Update.ShowDialog();
+            using (Hilfe_Update Update = new Hilfe_Update())
+            {
+                Update.ShowDialog();
+            }
         }
 
         private void überToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Hilfe_Ueber Version = new Hilfe_Ueber();
-            Version.ShowDialog();
+            using (Hilfe_Ueber Version = new Hilfe_Ueber())
+            {
+                Version.ShowDialog();
+            }
         }
 
         #endregion

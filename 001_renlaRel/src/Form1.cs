@@ -460,9 +460,11 @@ namespace renlaRel
         private void Document_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
 
-            Brush brush = new SolidBrush(Color.Black);
-            Font font = new Font("Arial", 18, FontStyle.Bold);
-            e.Graphics.DrawString(variablen.FirmwareInfo, font, brush, (float)10, (float)10);
+            using (Brush brush = new SolidBrush(Color.Black))
+            using (Font font = new Font("Arial", 18, FontStyle.Bold))
+            {
+                e.Graphics.DrawString(variablen.FirmwareInfo, font, brush, (float)10, (float)10);
+            }
         }
         private void button10_Click_3(object sender, EventArgs e)
         {

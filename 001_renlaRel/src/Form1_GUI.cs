@@ -9,6 +9,7 @@ using NLog.Fluent;
 using renlaRel.Commands;
 using System.Text.RegularExpressions;
 using System.Diagnostics;
+using System.Globalization;
 
 
 namespace renlaRel
@@ -291,6 +292,14 @@ namespace renlaRel
 
         private void CommandExecuter_TimeOutElapsed(object sender, TimeOutElapsedEventArgs e)
         {
+            // Raised on a timer thread: the message is shown on the UI thread, without holding up
+            // the timer thread (and the executer behind it) until the operator confirms.
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(() => CommandExecuter_TimeOutElapsed(sender, e)));
+                return;
+            }
+
             // Only informs the operator. The executer's queue is not changed here.
             MessageBox.Show(
                 string.Format("Bei Befehl {0} gab es ein TimeOut.", e.CurrentCommand.InfoText),
@@ -464,14 +473,15 @@ namespace renlaRel
             }
             #endregion Endstufe wieder sperren (Falls entsperrt)
 
-            // The step is reduced from coarse to fine according to the remaining travel, so the
-            // finest rule that applies wins. A remaining travel of 0.5 first selects 1 and then
-            // 0.1, so the jog is 0.1. A value of 10 or more keeps the chosen step.
-            if (variablen.Rest_Weg_x_plus < 10)
+            // A step coarser than the remaining travel allows is reduced from coarse to fine, so
+            // the finest rule that applies wins; a finer chosen step is kept. A remaining travel of
+            // 0.5 with step 10 first selects 1 and then 0.1, so the jog is 0.1. A value of 10 or
+            // more keeps the chosen step.
+            if (variablen.Rest_Weg_x_plus < 10 && Convert.ToDouble(variablen.jog_weite, CultureInfo.InvariantCulture) > 1)
             {
                 StepBtn3_Click(null, e);
             }
-            if (variablen.Rest_Weg_x_plus < 1)
+            if (variablen.Rest_Weg_x_plus < 1 && Convert.ToDouble(variablen.jog_weite, CultureInfo.InvariantCulture) > 0.1)
             {
                 StepBtn2_Click(null, e);
             }
@@ -509,11 +519,11 @@ namespace renlaRel
             #endregion Endstufe wieder sperren (Falls entsperrt)
 
             // Same step reduction as for X plus, using the remaining travel toward X minus.
-            if (variablen.Rest_Weg_x_minus < 10)
+            if (variablen.Rest_Weg_x_minus < 10 && Convert.ToDouble(variablen.jog_weite, CultureInfo.InvariantCulture) > 1)
             {
                 StepBtn3_Click(null, e);
             }
-            if (variablen.Rest_Weg_x_minus < 1)
+            if (variablen.Rest_Weg_x_minus < 1 && Convert.ToDouble(variablen.jog_weite, CultureInfo.InvariantCulture) > 0.1)
             {
                 StepBtn2_Click(null, e);
             }
@@ -546,11 +556,11 @@ namespace renlaRel
             }
             #endregion Endstufe wieder sperren (Falls entsperrt)
             // Same step reduction as for X plus, using the remaining travel toward Y plus.
-            if (variablen.Rest_Weg_y_plus < 10)
+            if (variablen.Rest_Weg_y_plus < 10 && Convert.ToDouble(variablen.jog_weite, CultureInfo.InvariantCulture) > 1)
             {
                 StepBtn3_Click(null, e);
             }
-            if (variablen.Rest_Weg_y_plus < 1)
+            if (variablen.Rest_Weg_y_plus < 1 && Convert.ToDouble(variablen.jog_weite, CultureInfo.InvariantCulture) > 0.1)
             {
                 StepBtn2_Click(null, e);
             }
@@ -582,11 +592,11 @@ namespace renlaRel
             }
             #endregion Endstufe wieder sperren (Falls entsperrt)
             // Same step reduction as for X plus, using the remaining travel toward Y minus.
-            if (variablen.Rest_Weg_y_minus < 10)
+            if (variablen.Rest_Weg_y_minus < 10 && Convert.ToDouble(variablen.jog_weite, CultureInfo.InvariantCulture) > 1)
             {
                 StepBtn3_Click(null, e);
             }
-            if (variablen.Rest_Weg_y_minus < 1)
+            if (variablen.Rest_Weg_y_minus < 1 && Convert.ToDouble(variablen.jog_weite, CultureInfo.InvariantCulture) > 0.1)
             {
                 StepBtn2_Click(null, e);
             }
@@ -618,11 +628,11 @@ namespace renlaRel
             }
             #endregion Endstufe wieder sperren (Falls entsperrt)
             // Same step reduction as for X plus, using the remaining travel toward Z minus.
-            if (variablen.Rest_Weg_z_minus < 10)
+            if (variablen.Rest_Weg_z_minus < 10 && Convert.ToDouble(variablen.jog_weite, CultureInfo.InvariantCulture) > 1)
             {
                 StepBtn3_Click(null, e);
             }
-            if (variablen.Rest_Weg_z_minus < 1)
+            if (variablen.Rest_Weg_z_minus < 1 && Convert.ToDouble(variablen.jog_weite, CultureInfo.InvariantCulture) > 0.1)
             {
                 StepBtn2_Click(null, e);
             }
@@ -654,11 +664,11 @@ namespace renlaRel
             }
             #endregion Endstufe wieder sperren (Falls entsperrt)
             // Same step reduction as for X plus, using the remaining travel toward Z plus.
-            if (variablen.Rest_Weg_z_plus < 10)
+            if (variablen.Rest_Weg_z_plus < 10 && Convert.ToDouble(variablen.jog_weite, CultureInfo.InvariantCulture) > 1)
             {
                 StepBtn3_Click(null, e);
             }
-            if (variablen.Rest_Weg_z_plus < 1)
+            if (variablen.Rest_Weg_z_plus < 1 && Convert.ToDouble(variablen.jog_weite, CultureInfo.InvariantCulture) > 0.1)
             {
                 StepBtn2_Click(null, e);
             }

@@ -14,7 +14,10 @@ namespace renlaRel
         {
             // The form's own result is discarded, so callers always receive OK whatever button
             // closed the dialog.
-            new MessageBoxForm() { Text = caption, MessageLabel = { Text = text }, StartPosition = position }.ShowDialog();
+            using (MessageBoxForm form = new MessageBoxForm() { Text = caption, MessageLabel = { Text = text }, StartPosition = position })
+            {
+                form.ShowDialog();
+            }
             return DialogResult.OK;
         }
     }

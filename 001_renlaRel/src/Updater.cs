@@ -12,12 +12,12 @@ namespace renlaRel
         {
             bool test_url = false;
 
-            System.Net.WebRequest req = System.Net.WebRequest.Create(uriInput);
-            // Fifteen seconds; any exception, including a timeout or an HTTP error status, yields
-            // false.
-            req.Timeout = 15000;
+            // Fifteen seconds; any exception, including an invalid address, a timeout or an HTTP
+            // error status, yields false.
             try
             {
+                System.Net.WebRequest req = System.Net.WebRequest.Create(uriInput);
+                req.Timeout = 15000;
                 //make the request
                 System.Net.WebResponse resp = req.GetResponse();
                 test_url = true;

@@ -14,8 +14,8 @@ namespace renlaRel.Tests
             alarm.ExtractAlarmCode("ALARM:");
             Assert.Equal("Alarm (Unbekannter Alarm)", alarm.MessageText);
 
-            alarm.ExtractPosition("<Alarm|MPos:1.000,2.500,3.000|FS:0,0>");
-            Assert.Equal(new[] { "1.000", "2.500", "3.000" }, new[] { alarm.X, alarm.Y, alarm.Z });
+            alarm.ExtractPosition("<Alarm|MPos:-1.000,2.500,-63.000|FS:0,0>");
+            Assert.Equal(new[] { "-1.000", "2.500", "-63.000" }, new[] { alarm.X, alarm.Y, alarm.Z });
         }
     }
 }

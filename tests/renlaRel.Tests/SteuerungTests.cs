@@ -150,6 +150,13 @@ namespace renlaRel.Tests
             _p.Taste(Keys.Right);
             Assert.Equal("1", variablen.jog_weite);
             Assert.True(TestHilfen.Warte(() => _form.mposx.Text == "154.000"));
+
+            // A finer step chosen by the user is kept near the end (2 mm left towards Z plus)
+            Assert.True(TestHilfen.Warte(() => _p.Maschine.CurrentBetriebsart == Betriebsart.JOG && _form.label27.Text == "Idle"));
+            _form.Step1Btn.PerformClick();
+            _p.Taste(Keys.Prior);
+            Assert.Equal("0.01", variablen.jog_weite);
+            Assert.True(TestHilfen.Warte(() => _form.mposz.Text == "061.010"), _form.mposz.Text);
         }
 
         [Fact]
@@ -236,8 +243,32 @@ namespace renlaRel.Tests
                 Assert.Equal("G1 X-20 W5 F100", ((TextBox)_form.g_code_fenster.Controls.Find("m_editor", true)[0]).SelectedText);
             }
 
-            // A target beyond the travel: the controller raises ALARM:2 and the program says so
+            // Comments only: the check reports it once, as an error, and the reset and unlock go out
+            var enden = new List<StreamingFinishedEventArgs>();
+            EventHandler<StreamingFinishedEventArgs> merken = (s, e) => { lock (enden) { enden.Add(e); } };
+            _p.Executer.StreamingFinished += merken;
+            _form.g_code_fenster.Text = "; nur Kommentar";
+            lock (_p.Gesendet) { _p.Gesendet.Clear(); }
+            using (var dialoge = new DialogBeantworter())
+            {
+                TestHilfen.Rufe(_form, "textBox_tx_Click", _form, EventArgs.Empty);
+                _form.StartBtn.PerformClick();
+                Assert.True(TestHilfen.Warte(() => dialoge.Texte.Any(t => t.StartsWith("Fehler"))), string.Join("|", dialoge.Texte));
+                Assert.True(TestHilfen.Warte(() => { lock (_p.Gesendet) { return _p.Gesendet.Contains(new Entsperren().InfoText); } }));
+                TestHilfen.Warte(() => false, 300);
+            }
+            Assert.Equal(new[] { CncResponseStatus.Error }, enden.Select(e => e.Status).ToArray());
+
+            // An error on the line after a dwell ends the stream, not the "ok" before the dwell
             _p.Referenzfahrt();
+            enden.Clear();
+            _p.Executer.Excecute(new GStream("G90 G0 X-10\nG4 P0.3\nG1 X-20 W5 F100", variablen.ArduinoFreeSpace) { IsTesting = false });
+            Assert.True(TestHilfen.Warte(() => enden.Count > 0));
+            _p.Executer.StreamingFinished -= merken;
+            Assert.Equal(CncResponseStatus.Error, enden[0].Status);
+            Assert.Equal(3, enden[0].ErrorRowNumber);
+
+            // A target beyond the travel: the controller raises ALARM:2 and the program says so
             _form.tabControl1.SelectedTab = _form.Online;
             _form.g_code_fenster.Text = "G90 G0 X-10\nG0 X-500";
             using (var dialoge = new DialogBeantworter())
@@ -280,6 +311,15 @@ namespace renlaRel.Tests
         [Fact]
         public void Parameter_27_schreiben_Werkseinstellung_und_Reset_nach_Alarm()
         {
+            // Not a number: nothing is written, the box shows the stored value again
+            _form.textBox_par27.Text = "abc";
+            using (var dialoge = new DialogBeantworter())
+            {
+                TestHilfen.Rufe(_form, "label_par27_Click", _form, EventArgs.Empty);
+                Assert.Contains(dialoge.Texte, t => t.Contains("keine Zahl"));
+            }
+            Assert.Equal(variablen.Parameter[27], _form.textBox_par27.Text);
+
             _form.textBox_par27.Text = "2.500";
             using (var dialoge = new DialogBeantworter())
             {
@@ -355,6 +395,26 @@ namespace renlaRel.Tests
         [Fact]
         public void Entwickler_Knoepfe_senden_ihre_Befehle_und_schalten_Anzeige_und_Timer()
         {
+            // Asleep, the controller answers no line: the version query times out and says so. The
+            // Reset button wakes it, and the dwell it sends after the reset is answered in time.
+            _form.tabControl1.SelectedTab = _form.Entwickler;
+            _form.TimerStopBtn.PerformClick();
+            bool entsperrt = false;
+            EventHandler<SerialDataEventArgs> merken = (s, e) => entsperrt |= e.Befehl is Entsperren;
+            _p.Executer.DataReceived += merken;
+            using (var dialoge = new DialogBeantworter())
+            {
+                _form.SchlafmodusBtn.PerformClick();
+                _form.VersionBtn.PerformClick();
+                Assert.True(TestHilfen.Warte(() => dialoge.Texte.Any(t => t.Contains("TimeOut")), 15000));
+                _form.ResetBtn.PerformClick();
+                _form.EntsperrenBtn.PerformClick();
+                Assert.True(TestHilfen.Warte(() => entsperrt), string.Join("|", dialoge.Texte));
+                TestHilfen.Warte(() => false, 300);
+                Assert.Equal(new[] { "Fehler: Bei Befehl " + new CncVersion().InfoText + " gab es ein TimeOut." }, dialoge.Texte);
+            }
+            _p.Executer.DataReceived -= merken;
+
             lock (_p.Gesendet) { _p.Gesendet.Clear(); }
             _form.tabControl1.SelectedTab = _form.Entwickler;
             foreach (var knopf in new[] { _form.VersionBtn, _form.HelpBtn, _form.GmtsCodeBtn, _form.NullpunkteBtn })
@@ -453,9 +513,13 @@ namespace renlaRel.Tests
                 Assert.Equal("Autoscan hat keine Steuerung gefunden - Bitte wählen Sie", infoText);
                 Assert.Equal("/dev/ttyUSB3", Properties.Settings.Default.COM_Port);
                 Assert.Contains("/dev/ttyUSB3", form.Text);
-                TestHilfen.Feld<CommandExecuter>(form, "_executer").Stop();
                 Properties.Settings.Default.Reset();
             }
+            // Closed with the window, the port can be opened again
+            var executer = new CommandExecuter();
+            executer.Initialize("/dev/ttyUSB3");
+            executer.Start();
+            executer.Stop();
         }
     }
 }

@@ -69,6 +69,9 @@ namespace renlaRel.Tests
                 server.Close();
             }
             Assert.False(Updater.version_vorhanden());
+            // Without the server the placeholders are no address: no installer, and no exception
+            Updater.lese_version_txt();
+            Assert.False(Updater.msi_vorhanden());
         }
     }
 }

@@ -178,6 +178,7 @@ namespace renlaRel.Commands
             Display_PauseBtn(false);
             Display_ContinueBtn(false);
             Display_Jog_Button(false);       // Jog-Buttons
+            Display_Step_Button(false);      // Schritt-Buttons
             Display_RefBtn(true);
 
             velrotro_zugriff_Form1.gB_Spindel.Enabled = false;

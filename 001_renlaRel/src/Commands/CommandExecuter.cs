@@ -40,7 +40,8 @@ namespace renlaRel.Commands
 		// Zugriff auf die serielle Schnittstelle
 		private readonly object _locker = new object();
 
-		private readonly object _locker_For_TimeOut = new object();
+		// Queue und Übergabe des aktuellen Befehls (UI-Thread und Empfangs-Thread)
+		private readonly object _locker_For_Queue = new object();
 
 		// Arbeit-Queue. Weiteren Befehl fügt man am ende der Liste hinzu.
 		// Es wird immer der erste (der älteste) Eintrag ausgeführt.
@@ -65,9 +66,9 @@ namespace renlaRel.Commands
 		#region Eigenschaften
 
 		/// <summary>
-		/// Wird über StopPause() ausgeschaltet. Die Echtzeit-Befehle Pause und Continue schalten die Pause an/aus
+		/// Anfangs aus. Die Echtzeit-Befehle Pause und Continue schalten die Pause an/aus
 		/// </summary>
-		public bool IsPaused { get; private set; } = true;
+		public bool IsPaused { get; private set; }
 
 		/// <summary>
 		/// RS232 - BaudRate gemäß Steuerungs-Parametrierung festlegen ($10).
@@ -143,6 +144,8 @@ namespace renlaRel.Commands
 			catch (Exception ex)
 			{
 				_log.Error(ex);
+				// Ohne gültigen Port darf der Aufrufer nicht mit Start weitermachen.
+				throw;
 			}
 		}
 
@@ -232,6 +235,7 @@ namespace renlaRel.Commands
 					}
 					counter++;
 				}
+				timer.Dispose();
 				return result;
 			});
 		}
@@ -318,7 +322,10 @@ namespace renlaRel.Commands
 			else // in die Queue einfügen
 			{
 				_log.Debug("Befehl {0} in Queue eingefügt", command.InfoText);
-				_queue.Enqueue(command);
+				lock (_locker_For_Queue)
+				{
+					_queue.Enqueue(command);
+				}
 				StartNextInQueue();
 			}
 		}
@@ -330,7 +337,10 @@ namespace renlaRel.Commands
 		public void Clear()
 		{
 			// Only pending commands are removed. The command in flight stays current.
-			_queue.Clear();
+			lock (_locker_For_Queue)
+			{
+				_queue.Clear();
+			}
 		}
 
 		protected virtual void OnInstructionPosted(string informationText)
@@ -410,25 +420,35 @@ namespace renlaRel.Commands
 		/// </summary>
 		private void StartNextInQueue()
 		{
-			if (_currentCommand == null && _queue.Count > 0)
+			// Prüfen und Abholen unter der Sperre, damit UI- und Empfangs-Thread nie zwei Befehle
+			// zugleich starten. Senden und Ereignisse laufen außerhalb der Sperre.
+			CommandBase naechster = null;
+			lock (_locker_For_Queue)
 			{
-				// ältestes Element abholen
-				_currentCommand = _queue.Dequeue();
-				// Setting Interval does not start a disabled timer. It only runs once CncContinue
-				// or the data handler enables it.
+				if (_currentCommand == null && _queue.Count > 0)
+				{
+					// ältestes Element abholen
+					naechster = _currentCommand = _queue.Dequeue();
+				}
+			}
+			if (naechster != null)
+			{
 				_timeOutTimer.Interval = _currentCommand.TimeOut_ms;
 				_log.Debug("TimeOut mit {0}/{2} eingeschaltet: {1}", _timeOutTimer.Interval, _currentCommand.InfoText, _currentCommand.TimeOut_ms);
 
 				var streamingCommand = _currentCommand as GStream;
-				// A stream with no lines is reported as finished with status 101 before it is
-				// sent.
+				// A stream with no lines is reported as finished with status 101 and not sent; the
+				// next queued command starts instead.
 				if (streamingCommand != null && streamingCommand.Lines.Count == 0)
 				{
 					_currentCommand.ResponseStatus = CncResponseStatus.Error;
 					_currentCommand.StatusNumber = 101;
 					OnStreamingFinished(streamingCommand.InformationText, streamingCommand.ResponseStatus, streamingCommand.IsTesting, streamingCommand.ErrorLineNumber);
+					SkipCurrentInQueue();
+					return;
 				}
-				// soll verschickt werden
+				// soll verschickt werden; die Antwortzeit läuft ab jetzt, außer während einer Pause
+				_timeOutTimer.Enabled = !IsPaused;
 				Send(_currentCommand);
 			}
 		}
@@ -514,7 +534,7 @@ namespace renlaRel.Commands
 							OnStatusReceived(alarm.X, alarm.Y, alarm.Z, alarm.XRefSwitch, alarm.YRefSwitch, alarm.ZRefSwitch, CncMachineStatus.Alarm, alarm.StatusNumber);
 
 							// ein Alarm (EMG-Stop) löscht alle Befehle in der Queue
-							_queue.Clear();
+							Clear();
 							SkipCurrentInQueue();
 							_log.Debug("DataReceived - Ende: {0}", Thread.CurrentThread.ManagedThreadId);
 							return;
@@ -613,7 +633,8 @@ namespace renlaRel.Commands
 			// The next queued command is not started here. The queue resumes on the next Excecute
 			// or SkipCurrentInQueue.
 			_timeOutTimer.Enabled = false;
-			lock (_locker_For_TimeOut)
+			// The same lock as Port_DataReceived, so a reply being parsed is never cut off.
+			lock (_locker)
 			{
 				if (_currentCommand != null)
 				{
@@ -642,6 +663,8 @@ namespace renlaRel.Commands
 
 		protected virtual void Dispose(bool disposing)
 		{
+			// Port schließen, damit er wieder geöffnet werden kann
+			Stop();
 			_timeOutTimer?.Dispose();
 		}
 	}

@@ -158,7 +158,7 @@ namespace renlaRel.Commands
             else
             {
                 // Refilling the buffer also updates IsReceivedDataComplete, which is true only
-                // once no lines are left unsent.
+                // once every line has been sent and acknowledged.
                 List<GLine> instructions2 = CreateInstructions();
                 if ((IsReceivedDataComplete))
                 {
@@ -217,9 +217,9 @@ namespace renlaRel.Commands
             List<GLine> active = GLine.GetActive(Lines);
             List<GLine> remaining = GLine.GetRemaining(Lines);
             List<GLine> instructions = new List<GLine>();
-            // Set before the loop: it means nothing is left unsent, not that everything has been
-            // acknowledged.
-            this.IsReceivedDataComplete = remaining.Count == 0;
+            // Set before the loop: nothing is left unsent and no sent line still waits for its
+            // reply, so errors on the last lines are not missed.
+            this.IsReceivedDataComplete = remaining.Count == 0 && active.Count == 0;
             int instSize = GLine.GetTotalLength(active);
             foreach (GLine line in remaining)
             {

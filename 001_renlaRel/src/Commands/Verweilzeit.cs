@@ -16,7 +16,7 @@ namespace renlaRel.Commands
             float s = delay_msec / 1000.0f;
 
             // The seconds are written with three decimals; for example, 1500 ms gives "G4P1.500",
-            // and the timeout becomes 1650 ms.
+            // and the timeout becomes 10000 + 1650 ms.
             Instruction = ConvertToByteArray(
                     string.Format("G4P{0:0.000}" + EnvironmentExt.NewLine, s));
 
@@ -25,7 +25,9 @@ namespace renlaRel.Commands
             // 2015-02-24 The Timeout will be set with Respect to the given delay.
             // Plus 10 Percent to give the machine the chance to feedback the
             // done delay. Otherwise it would be a Race just based on Timing.
-            TimeOut_ms = delay_msec * 1.1;
+            // The default timeout of CommandBase stays on top for the round trip and for motion
+            // still queued before the dwell.
+            TimeOut_ms += delay_msec * 1.1;
         }
     }
 }

@@ -15,17 +15,17 @@ namespace WindowsFormsApplication1
         public String Z { get; set; }
 
         /// <summary>
-        /// Accepts both MPos and WPos and only unsigned numbers. If there is no match, or a
-        /// coordinate is negative, all three are left as "0".
+        /// Accepts both MPos and WPos, with or without a minus sign. If there is no match, all
+        /// three are left as "0".
         /// </summary>
         public void ExtractPosition(string input)
         {
             /*
              * Regex for finding the position -> Values inside <> example: <Idle|MPos:4.995,2.112,5.000|FS:0,0>
-             * Each group [0-9.]{1,} matches a positive number
+             * Each group -?[0-9.]{1,} matches a number, negative ones too
              */
 
-            Regex reg = new Regex(@"Pos:([0-9.]{1,}),([0-9.]{1,}),([0-9.]{1,})", RegexOptions.IgnoreCase);
+            Regex reg = new Regex(@"Pos:(-?[0-9.]{1,}),(-?[0-9.]{1,}),(-?[0-9.]{1,})", RegexOptions.IgnoreCase);
             MatchCollection m;
 
             m = reg.Matches(input);
