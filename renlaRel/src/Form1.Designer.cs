@@ -7,7 +7,7 @@ namespace renlaRel
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        // Dispose(bool) steht in Form1.2.cs (gibt zusätzlich den CommandExecuter frei).
+        // Dispose(bool) steht in Form1_Hilfe_Betriebsart.cs (gibt zusätzlich den CommandExecuter frei).
 
         #region Vom Windows Form-Designer generierter Code
 

@@ -63,11 +63,11 @@ namespace renlaRel
         {
             double benötigter_Drehwinkel_aktuell = (double)numericUpDown1.Value;
             double anzSpitzen = (double)this.numericUpDown2.Value;
-            double xx = (double)this.numericUpDown3.Value;
-            double yy = (double)this.numericUpDown4.Value;
+            double x = (double)this.numericUpDown3.Value;
+            double y = (double)this.numericUpDown4.Value;
 
-            double cds = zeichnen.winkel(benötigter_Drehwinkel_aktuell, anzSpitzen, xx, yy);
-            textBox3.AppendText("winkel  " + cds.ToString() + "\n");
+            double winkel = zeichnen.winkel(benötigter_Drehwinkel_aktuell, anzSpitzen, x, y);
+            textBox3.AppendText("winkel  " + winkel.ToString() + "\n");
 
         }
 

@@ -1,10 +1,3 @@
-using renlaRel;
-using renlaRel.Commands;
-using System.Diagnostics;
-using System.Windows.Forms;
-using WindowsFormsApplication1;
-using Microsoft.Office.Interop.Outlook;
-
 namespace renlaRel
 {
     /// <summary>
