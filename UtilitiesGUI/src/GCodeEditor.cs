@@ -254,9 +254,9 @@ namespace Utilities.GUI
 
         private void JumpToLineBtn_Click(object sender, EventArgs e)
         {
-            if (int.TryParse(m_lineJumpTb.Text, out int lineIndex))
+            if (int.TryParse(m_lineJumpTb.Text, out int lineNumber))
             {
-                MarkLine(lineIndex);
+                MarkLine(lineNumber);
             }
             else
             {

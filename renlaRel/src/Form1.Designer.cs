@@ -559,7 +559,7 @@ namespace renlaRel
             this.g_code_fenster.Name = "g_code_fenster";
             this.g_code_fenster.Size = new System.Drawing.Size(530, 380);
             this.g_code_fenster.TabIndex = 1;
-            this.g_code_fenster.Click += new System.EventHandler(this.textBox_tx_Click);
+            this.g_code_fenster.Click += new System.EventHandler(this.g_code_fenster_Click);
             this.g_code_fenster.Enter += new System.EventHandler(this.g_code_fenster_Enter);
             // 
             // gb_nc_grafik
@@ -1576,7 +1576,7 @@ namespace renlaRel
             this.NP_GO_Btn.Size = new System.Drawing.Size(200, 40);
             this.NP_GO_Btn.TabIndex = 0;
             this.NP_GO_Btn.Text = "NP anfahren";
-            this.NP_GO_Btn.Click += new System.EventHandler(this.button10_Click_3);
+            this.NP_GO_Btn.Click += new System.EventHandler(this.NP_GO_Btn_Click);
             // 
             // gB_Spindel
             // 

@@ -466,7 +466,7 @@ namespace renlaRel
                 e.Graphics.DrawString(variablen.FirmwareInfo, font, brush, (float)10, (float)10);
             }
         }
-        private void button10_Click_3(object sender, EventArgs e)
+        private void NP_GO_Btn_Click(object sender, EventArgs e)
         {
             // If the output stage is locked, it is toggled once before any movement is queued.
             if (variablen.Endstufe_ist_gesperrt)
@@ -878,7 +878,7 @@ namespace renlaRel
         {
             Buttons_Control.Disp_Mode_HALT();
         }
-        private void textBox_tx_Click(object sender, EventArgs e)
+        private void g_code_fenster_Click(object sender, EventArgs e)
         {
             if(_guiMachine.CurrentBetriebsart == Betriebsart.NONE)
             {

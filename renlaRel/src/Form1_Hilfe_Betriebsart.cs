@@ -159,7 +159,7 @@ namespace renlaRel
                     StartBtn.Enabled = false;
                     StartBtn.BackColor = System.Drawing.Color.Transparent;
                     rB_NP6_aktiv.Checked = true;
-                    button10_Click_3(sender, e);
+                    NP_GO_Btn_Click(sender, e);
 
                     // Only numbers 1 to 5 are restored; any other saved number leaves NP6
                     // selected.

@@ -103,12 +103,12 @@ namespace renlaRel
         {
             // Dots are removed and the digits compared as one integer: 2.0.9 becomes 209 and 2.1.0
             // becomes 210. Part lengths must match across versions, since 2.0.10 becomes 2010.
-            string myfirm = variablen.Version.Replace(".",""); // we have 2.0.9
-            string txt1 = variablen.url_version_zeile_1.Replace(".", ""); // we schould have 2.0.9
+            string eigene_version_text = variablen.Version.Replace(".",""); // we have 2.0.9
+            string server_version_text = variablen.url_version_zeile_1.Replace(".", ""); // we schould have 2.0.9
 
-            int myCurrentCultistsCount = System.Convert.ToInt32(myfirm);
+            int eigene_version = System.Convert.ToInt32(eigene_version_text);
             // Only a strictly higher number counts as new; an equal version returns false.
-            if (System.Convert.ToInt32(txt1) > myCurrentCultistsCount) {
+            if (System.Convert.ToInt32(server_version_text) > eigene_version) {
                 // Neue Version!
                 return true;
             } else {

@@ -190,7 +190,7 @@ namespace renlaRel.Tests
             // Approach it from elsewhere: Z up at NP 6, then X/Y and Z of NP 2
             TestHilfen.Rufe(_form, "MoveDownYBtn_Click", _form, EventArgs.Empty);
             Assert.True(TestHilfen.Warte(() => _form.label27.Text == "Idle" && _form.yTxtBx.Text != "000.000"));
-            TestHilfen.Rufe(_form, "button10_Click_3", _form, EventArgs.Empty);
+            TestHilfen.Rufe(_form, "NP_GO_Btn_Click", _form, EventArgs.Empty);
             Assert.True(TestHilfen.Warte(() => _form.xTxtBx.Text == "000.000" && _form.yTxtBx.Text == "000.000" && _form.zTxtBx.Text == "000.000" && _form.label27.Text == "Idle"));
             Assert.Equal(y_vorher, _form.lb_NP2_Y.Text);
         }
@@ -204,7 +204,7 @@ namespace renlaRel.Tests
             _form.pg_ende_auswahl_1.Checked = true;
             using (var dialoge = new DialogBeantworter(t => t.Contains("nochmal") ? DialogResult.No : (DialogResult?)null))
             {
-                TestHilfen.Rufe(_form, "textBox_tx_Click", _form, EventArgs.Empty);   // the user clicks into the editor
+                TestHilfen.Rufe(_form, "g_code_fenster_Click", _form, EventArgs.Empty);   // the user clicks into the editor
                 _form.StartBtn.PerformClick();
                 Assert.True(TestHilfen.Warte(() => _form.label27.Text == "Run" && _p.Maschine.CurrentBetriebsart == Betriebsart.RUN, 10000));
 
@@ -236,7 +236,7 @@ namespace renlaRel.Tests
             _form.g_code_fenster.Text = "G90 G0 X-10\nG0 Y-10\nG1 X-20 W5 F100\nG0 Z-2";
             using (var dialoge = new DialogBeantworter())
             {
-                TestHilfen.Rufe(_form, "textBox_tx_Click", _form, EventArgs.Empty);   // the user clicks into the editor
+                TestHilfen.Rufe(_form, "g_code_fenster_Click", _form, EventArgs.Empty);   // the user clicks into the editor
                 _form.StartBtn.PerformClick();
                 Assert.True(TestHilfen.Warte(() => dialoge.Texte.Any(t => t.StartsWith("Fehler")), 15000), string.Join("|", dialoge.Texte));
                 Assert.Contains(dialoge.Texte, t => t.Contains("Zeile 3") && t.Contains(konstanten.fehler[20]));
@@ -251,7 +251,7 @@ namespace renlaRel.Tests
             lock (_p.Gesendet) { _p.Gesendet.Clear(); }
             using (var dialoge = new DialogBeantworter())
             {
-                TestHilfen.Rufe(_form, "textBox_tx_Click", _form, EventArgs.Empty);
+                TestHilfen.Rufe(_form, "g_code_fenster_Click", _form, EventArgs.Empty);
                 _form.StartBtn.PerformClick();
                 Assert.True(TestHilfen.Warte(() => dialoge.Texte.Any(t => t.StartsWith("Fehler"))), string.Join("|", dialoge.Texte));
                 Assert.True(TestHilfen.Warte(() => { lock (_p.Gesendet) { return _p.Gesendet.Contains(new Entsperren().InfoText); } }));
@@ -273,7 +273,7 @@ namespace renlaRel.Tests
             _form.g_code_fenster.Text = "G90 G0 X-10\nG0 X-500";
             using (var dialoge = new DialogBeantworter())
             {
-                TestHilfen.Rufe(_form, "textBox_tx_Click", _form, EventArgs.Empty);   // the user clicks into the editor
+                TestHilfen.Rufe(_form, "g_code_fenster_Click", _form, EventArgs.Empty);   // the user clicks into the editor
                 _form.StartBtn.PerformClick();
                 Assert.True(TestHilfen.Warte(() => dialoge.Texte.Any(t => t.Contains("Maschinengrenze") || t.StartsWith("ALARM:602")), 15000), string.Join("|", dialoge.Texte));
             }

@@ -31,7 +31,7 @@ namespace renlaRel.Commands
             // Only the first "Pos:a,b,c|" match is used. A reply "MPos:1.0,2.0,-3.5|" gives X=1,
             // Y=2 and Z=-3.5.
             var coordsRegEx = new Regex("Pos:([-\\.0-9]+),([-\\.0-9]+),([-\\.0-9]+)\\|", RegexOptions.IgnoreCase);
-            var switchReqEx = new Regex("Pn:([X-Z]+)", RegexOptions.IgnoreCase);
+            var switchRegEx = new Regex("Pn:([X-Z]+)", RegexOptions.IgnoreCase);
             var response = ConvertToString(ReceivedData);
             var coordsMatches = coordsRegEx.Matches(response);
             // If no position is found, all axes read 0, not their previous values.
@@ -43,7 +43,7 @@ namespace renlaRel.Commands
                 Z = ParseValue(coordsMatches[0].Groups[3].Value);
             }
 
-            var switchMatches = switchReqEx.Matches(response);
+            var switchMatches = switchRegEx.Matches(response);
             // If no "Pn:" field is present, all switch flags are false.
             XRefSwitch = YRefSwitch = ZRefSwitch = false;
             if (switchMatches.Count > 0)

@@ -159,7 +159,7 @@ namespace renlaRel.Commands
             {
                 // Refilling the buffer also updates IsReceivedDataComplete, which is true only
                 // once every line has been sent and acknowledged.
-                List<GLine> instructions2 = CreateInstructions();
+                List<GLine> nextInstructions = CreateInstructions();
                 if ((IsReceivedDataComplete))
                 {
                     ResponseStatus = CncResponseStatus.Ok;
@@ -168,8 +168,8 @@ namespace renlaRel.Commands
                 {
                     // Only the new lines become the next Instruction; lines already on the
                     // controller are not sent again.
-                    Instruction = ConvertToByteArray(GLine.GetString(instructions2));
-                    InfoText = GLine.GetInfoString(instructions2);
+                    Instruction = ConvertToByteArray(GLine.GetString(nextInstructions));
+                    InfoText = GLine.GetInfoString(nextInstructions);
                 }
             }
         }
@@ -264,10 +264,10 @@ namespace renlaRel.Commands
             var verweilzeit_active_ms = active.Select(p => p.Verweilzeit_ms).Sum();
             // Dwell time of lines in flight and of new lines are added, since the controller runs
             // both before the last ok arrives.
-            var earest_timeout_ms = verweilzeit_instructions_ms + verweilzeit_active_ms;
-            if (earest_timeout_ms > DEFAULT_TIMEOUT_MS) {
-                this.TimeOut_ms = earest_timeout_ms;
-                _log.Debug("TimeOut aus Summe der Verweilzeit auf {0} ms gesetzt.", earest_timeout_ms);
+            var verweilzeit_summe_ms = verweilzeit_instructions_ms + verweilzeit_active_ms;
+            if (verweilzeit_summe_ms > DEFAULT_TIMEOUT_MS) {
+                this.TimeOut_ms = verweilzeit_summe_ms;
+                _log.Debug("TimeOut aus Summe der Verweilzeit auf {0} ms gesetzt.", verweilzeit_summe_ms);
             }
             else
             {
