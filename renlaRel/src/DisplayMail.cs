@@ -19,9 +19,9 @@ namespace renlaRel
             Outlook.MailItem mailItem = outlookApp.CreateItem(Outlook.OlItemType.olMailItem);
 
             // When the log file is missing, the mail is still shown without an attachment.
-            if (File.Exists("C:\\ProgramData\\Log_NC_mini.log"))//Log Datei wird als Anhang angehängt.
+            if (File.Exists(konstanten.Log_FileName))//Log Datei wird als Anhang angehängt.
             {
-                mailItem.Attachments.Add(@"C:\ProgramData\Log_NC_mini.log", Outlook.OlAttachmentType.olEmbeddeditem, 1, "nc-control Logdatei");
+                mailItem.Attachments.Add(konstanten.Log_FileName, Outlook.OlAttachmentType.olEmbeddeditem, 1, "nc-control Logdatei");
             }
             mailItem.CC = "contact@mail.example";
 

@@ -368,9 +368,9 @@ namespace renlaRel
                     var result = MessageBox.Show("Wollen sie das aktuelle Logging löschen [Ja] oder an unseren Service senden [Nein]?", "Frage", MessageBoxButtons.YesNoCancel);
                     // The log is deleted only if it exists at this fixed path. If it is missing,
                     // Yes does nothing and no message is shown.
-                    if (result == DialogResult.Yes && File.Exists(@"C:\ProgramData\Log_NC_mini.log"))
+                    if (result == DialogResult.Yes && File.Exists(konstanten.Log_FileName))
                     {
-                        File.Delete(@"C:\ProgramData\Log_NC_mini.log");
+                        File.Delete(konstanten.Log_FileName);
                     }
                     if (result == DialogResult.No)
                     {
@@ -463,7 +463,7 @@ namespace renlaRel
             using (Brush brush = new SolidBrush(Color.Black))
             using (Font font = new Font("Arial", 18, FontStyle.Bold))
             {
-                e.Graphics.DrawString(variablen.FirmwareInfo, font, brush, (float)10, (float)10);
+                e.Graphics.DrawString(variablen.FirmwareInfo, font, brush, 10, 10);
             }
         }
         private void NP_GO_Btn_Click(object sender, EventArgs e)

@@ -50,9 +50,9 @@ namespace renlaRel.Commands
 		{
 			value = value.ToLower();
 			// ok is checked before error, so a buffer with both counts as Ok.
-			if ((value.Contains("ok")))
+			if (value.Contains("ok"))
 				return CncResponseStatus.Ok;
-			if ((value.Contains("error")))
+			if (value.Contains("error"))
 				return CncResponseStatus.Error;
 
 			return CncResponseStatus.None;
@@ -61,29 +61,29 @@ namespace renlaRel.Commands
 		public static CncMachineStatus ParseMachineStatus(string value)
 		{
 			value = value.ToLower();
-			if ((value.Contains("idle")))
+			if (value.Contains("idle"))
 				return CncMachineStatus.Idle;
-			if ((value.Contains("jog")))
+			if (value.Contains("jog"))
 				return CncMachineStatus.Jog;
-			if ((value.Contains("run")))
+			if (value.Contains("run"))
 				return CncMachineStatus.Run;
-			if ((value.Contains("stop")))
+			if (value.Contains("stop"))
 				return CncMachineStatus.Stop;
-			if ((value.Contains("error")))
+			if (value.Contains("error"))
 				return CncMachineStatus.Error;
-			if ((value.Contains("alarm")))
+			if (value.Contains("alarm"))
 				return CncMachineStatus.Alarm;
-            if ((value.Contains("hold")))
+            if (value.Contains("hold"))
                 return CncMachineStatus.Hold;
-            if ((value.Contains("reffahrt")))
+            if (value.Contains("reffahrt"))
                 return CncMachineStatus.RefFahrt;
-            if ((value.Contains("timeout")))
+            if (value.Contains("timeout"))
                 return CncMachineStatus.TimeOut;
-            if ((value.Contains("door")))
+            if (value.Contains("door"))
                 return CncMachineStatus.Door;
-            if ((value.Contains("sleep")))
+            if (value.Contains("sleep"))
                 return CncMachineStatus.Sleep;
-            if ((value.Contains("check")))
+            if (value.Contains("check"))
                 return CncMachineStatus.Check;
             
             return CncMachineStatus.None;
@@ -94,13 +94,13 @@ namespace renlaRel.Commands
             int number = 0;
             // The regex also lists error, but only Alarm, Hold and Door reach it, so an error
             // number is never read here.
-            if ((status == CncMachineStatus.Alarm || status == CncMachineStatus.Hold || status == CncMachineStatus.Door))
+            if (status == CncMachineStatus.Alarm || status == CncMachineStatus.Hold || status == CncMachineStatus.Door)
             {
-                Regex regex = new Regex("(error|alarm|hold|door):([0-9]+)", (RegexOptions.IgnoreCase));
+                Regex regex = new Regex("(error|alarm|hold|door):([0-9]+)", RegexOptions.IgnoreCase);
                 MatchCollection matches = regex.Matches(value);
-                if ((matches.Count > 0))
+                if (matches.Count > 0)
                 {
-                    Int32.TryParse((matches[0].Groups[2].Value), out number);
+                    Int32.TryParse(matches[0].Groups[2].Value, out number);
                 }
             }
             return number;

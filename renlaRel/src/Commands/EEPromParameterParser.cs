@@ -43,7 +43,7 @@ namespace renlaRel.Commands
                 line = line.Trim().Trim(Environment.NewLine.ToCharArray());
                 // Unlike the streaming parser, lines with $ are kept, since settings lines are
                 // what this path sends.
-                if ((!string.IsNullOrEmpty(line)))
+                if (!string.IsNullOrEmpty(line))
                 {
                     gLines.Add(new GLine(rowNumber, line));
                 }

@@ -6,7 +6,7 @@ namespace renlaRel.Commands
 		{
 			// $X is sent as an ordinary line with the shared line ending, so it goes through the
 			// normal reply parsing and waits for ok or error.
-			Instruction = ConvertToByteArray(string.Concat("$X", EnvironmentExt.NewLine));
+			Instruction = ConvertToByteArray("$X" + EnvironmentExt.NewLine);
 			InfoText = ">>> $X";
 		}
 	}

@@ -52,7 +52,7 @@ namespace renlaRel.Commands
             List<GLine> active = new List<GLine>();
             foreach (GLine line in lines)
             {
-                if ((line.IsActive))
+                if (line.IsActive)
                 {
                     active.Add(line);
                 }
@@ -66,7 +66,7 @@ namespace renlaRel.Commands
             foreach (GLine line in lines)
             {
                 // Remaining means neither waiting for a reply nor answered.
-                if ((!line.IsActive && !line.IsTransfered))
+                if (!line.IsActive && !line.IsTransfered)
                 {
                     remaining.Add(line);
                 }
@@ -79,7 +79,7 @@ namespace renlaRel.Commands
             List<GLine> failed = new List<GLine>();
             foreach (GLine line in lines)
             {
-                if ((line.Status == CncGStreamResponseStatus.Error || line.Status == CncGStreamResponseStatus.Alarm))
+                if (line.Status == CncGStreamResponseStatus.Error || line.Status == CncGStreamResponseStatus.Alarm)
                 {
                     failed.Add(line);
                 }
@@ -113,7 +113,7 @@ namespace renlaRel.Commands
         public static string GetInfoString(List<GLine> lines)
         {
             StringBuilder sb = new StringBuilder();
-            if ((lines.Count > 0))
+            if (lines.Count > 0)
             {
                 // The segment id is taken from the first line only; all lines of one packet share
                 // it.

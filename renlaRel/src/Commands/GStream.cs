@@ -31,7 +31,7 @@ namespace renlaRel.Commands
         /// Finds a dwell such as G4 P2 and captures the number after P as seconds; the lazy
         /// wildcards also match forms like G04 P2.
         /// </summary>
-        private Regex _regx = new Regex("G.*?4.*?P.*?([0-9]+)", (RegexOptions.Singleline | (RegexOptions.IgnoreCase)));
+        private Regex _regx = new Regex("G.*?4.*?P.*?([0-9]+)", RegexOptions.Singleline | RegexOptions.IgnoreCase);
    
 
         /// <summary>
@@ -56,15 +56,15 @@ namespace renlaRel.Commands
 			// The checks run in the order ok, error, alarm, so a line containing both ok and error
 			// counts as Ok.
 			value = value.ToLower();
-			if ((value.Contains("ok")))
+			if (value.Contains("ok"))
 			{
 				return CncGStreamResponseStatus.Ok;
 			}
-			else if ((value.Contains("error")))
+			else if (value.Contains("error"))
 			{
 				return CncGStreamResponseStatus.Error;
 			}
-			else if ((value.Contains("alarm")))
+			else if (value.Contains("alarm"))
 			{
 				return CncGStreamResponseStatus.Alarm;
 			}
@@ -77,13 +77,13 @@ namespace renlaRel.Commands
 		public static int ParseStatusNumber(CncGStreamResponseStatus status, string value)
 		{
 			int number = 0;
-			if ((status == CncGStreamResponseStatus.Alarm || status == CncGStreamResponseStatus.Error))
+			if (status == CncGStreamResponseStatus.Alarm || status == CncGStreamResponseStatus.Error)
 			{
-				Regex regex = new Regex("(error|alarm):([0-9]+)",(RegexOptions.IgnoreCase));
+				Regex regex = new Regex("(error|alarm):([0-9]+)", RegexOptions.IgnoreCase);
 				MatchCollection matches = regex.Matches(value);
-				if ((matches.Count > 0))
+				if (matches.Count > 0)
 				{
-					Int32.TryParse((matches[0].Groups[2].Value), out number);
+					Int32.TryParse(matches[0].Groups[2].Value, out number);
 				}
 			}
 			return number;
@@ -112,7 +112,7 @@ namespace renlaRel.Commands
             {
                 _log.Debug("'" + value + "' wird geparst.");
                 CncGStreamResponseStatus status = ParseResponseStatus(value);
-                if ((status == CncGStreamResponseStatus.Ok || status == CncGStreamResponseStatus.Alarm || status == CncGStreamResponseStatus.Error))
+                if (status == CncGStreamResponseStatus.Ok || status == CncGStreamResponseStatus.Alarm || status == CncGStreamResponseStatus.Error)
                 {
                     // The enum value is added to the parsed code, so error:20 is stored as
                     // (int)Error + 20 = 120.
@@ -160,7 +160,7 @@ namespace renlaRel.Commands
                 // Refilling the buffer also updates IsReceivedDataComplete, which is true only
                 // once every line has been sent and acknowledged.
                 List<GLine> nextInstructions = CreateInstructions();
-                if ((IsReceivedDataComplete))
+                if (IsReceivedDataComplete)
                 {
                     ResponseStatus = CncResponseStatus.Ok;
                 }
@@ -200,7 +200,7 @@ namespace renlaRel.Commands
 				line = line.Trim().Trim(Environment.NewLine.ToCharArray());
 				// Lines containing $ are left out of the stream, so settings or system commands in
 				// a file are never streamed.
-				if ((!String.IsNullOrEmpty(line) && !line.Contains("$")))
+				if (!String.IsNullOrEmpty(line) && !line.Contains("$"))
 				{
 					lines.Add(new GLine(rowNumber, line));
 				}

@@ -27,12 +27,12 @@ namespace renlaRel.Commands
             // The base parse sets IsReceivedDataComplete from ok or error; offsets are read only
             // after the whole reply is present.
             base.ParseReceivedData();
-            if ((base.IsReceivedDataComplete))
+            if (base.IsReceivedDataComplete)
             {
                 CustomCulture.SetCommaToPoint();
                 // Only entries of the form Gnn:x,y,z match; lines with fewer values or other names
                 // are skipped.
-                Regex regex = new Regex("G[0-9]{2}:([-\\.0-9]+),([-\\.0-9]+),([-\\.0-9]+)", (RegexOptions.Singleline));
+                Regex regex = new Regex("G[0-9]{2}:([-\\.0-9]+),([-\\.0-9]+),([-\\.0-9]+)", RegexOptions.Singleline);
                 string str = CommandBase.ConvertToString(ReceivedData);
                 MatchCollection matches = regex.Matches(str);
                 // Cleared only when the reply is complete, so a partial read keeps the previous
@@ -65,7 +65,7 @@ namespace renlaRel.Commands
         {
             // Copies into an array so later Clear calls on the command's list do not empty the
             // event data.
-            Nullpunkte = nullpunkte.ToArray<Nullpunkt>();
+            Nullpunkte = nullpunkte.ToArray();
         }
         public Nullpunkt[] Nullpunkte { get; private set; }
     }

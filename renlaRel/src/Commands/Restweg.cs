@@ -91,8 +91,8 @@ namespace renlaRel.Commands
 
         /// <summary>
         /// Remaining travel in the minus direction is taken as the machine position itself. In the
-        /// plus direction it is a fixed length of 155, 73 or 63 minus that position; for example, X
-        /// at 55 leaves 100.
+        /// plus direction it is the travel konstanten.my_MF70_Verfahweg_x/_y/_z (155, 73, 63) minus
+        /// that position; for example, X at 55 leaves 100.
         /// </summary>
         public static void rest_anzeigen()
 
@@ -101,9 +101,9 @@ namespace renlaRel.Commands
             variablen.Rest_Weg_y_minus = variablen.aktuelle_mpos_y;
             variablen.Rest_Weg_z_minus = variablen.aktuelle_mpos_z;
 
-            variablen.Rest_Weg_x_plus = 155 - variablen.Rest_Weg_x_minus;
-            variablen.Rest_Weg_y_plus = 73 - variablen.Rest_Weg_y_minus;
-            variablen.Rest_Weg_z_plus = 63 - variablen.Rest_Weg_z_minus;
+            variablen.Rest_Weg_x_plus = konstanten.my_MF70_Verfahweg_x - variablen.Rest_Weg_x_minus;
+            variablen.Rest_Weg_y_plus = konstanten.my_MF70_Verfahweg_y - variablen.Rest_Weg_y_minus;
+            variablen.Rest_Weg_z_plus = konstanten.my_MF70_Verfahweg_z - variablen.Rest_Weg_z_minus;
 
             velrotro_zugriff_Form1.lb_rest_x_minus.Text = string.Format("{0:000.000}", variablen.Rest_Weg_x_minus);
             velrotro_zugriff_Form1.lb_rest_y_minus.Text = string.Format("{0:000.000}", variablen.Rest_Weg_y_minus);
