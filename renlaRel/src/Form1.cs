@@ -213,7 +213,7 @@ namespace renlaRel
         }
 
         /// <summary>
-        /// Setzt die Steuerung nach einem Alarm wieder in Ausgangslage und entried sie.
+        /// Setzt die Steuerung nach einem Alarm wieder in Ausgangslage und entsperrt sie.
         /// </summary>
         private void ResetAfterAlarm()
         {
@@ -570,8 +570,8 @@ namespace renlaRel
                 Settings.Default.Save();
                 _executer.Initialize(Settings.Default.COM_Port);
                 LoadRs232();
-                // The version is requested before zero points and parameters are read, because the
-                // title bar shows data from the version reply.
+                // The version is requested before zero points and parameters are read; the title bar
+                // shows the port the controller was found on.
                 _executer.Excecute(new CncVersion());
                 this.Text = variablen.Name + variablen.Version +"   " + variablen.velrotro_merker3;
 

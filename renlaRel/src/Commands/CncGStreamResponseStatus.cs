@@ -24,8 +24,7 @@ namespace renlaRel.Commands
         /// </summary>
         Error = 100,
         /// <summary>
-        /// Alarm has the same number as CncMachineStatus.Alarm, so a cast between the two enums
-        /// keeps that meaning.
+        /// Alarm has the same number as CncMachineStatus.Alarm.
         /// </summary>
         Alarm = 600
     }

@@ -23,8 +23,7 @@ namespace renlaRel.Commands
         public static List<GLine> ExtractLines(string gcodes)
         {
             List<GLine> gLines = new List<GLine>();
-            // CRLF yields empty entries between rows; they are dropped but still advance the row
-            // count.
+            // Empty rows are dropped but still advance the row count.
             string[] gcodeLines = gcodes.Split(EnvironmentExt.NewLine.ToCharArray());
             int rowNumber = 0;
             foreach (string gcode in gcodeLines)

@@ -12,10 +12,10 @@ namespace renlaRel.Commands
         public string Text { get; set; }
 
         /// <summary>
-        /// Counts the line ending, because the controller buffer holds it too; "G1X0" with CRLF is
-        /// 6.
+        /// Counts the line ending, because the controller buffer holds it too; "G1X0" with its "\n"
+        /// is 5.
         /// </summary>
-        public int Length { get { return (Text + EnvironmentExt.NewLine).Length; } }// + EOL)
+        public int Length { get { return (Text + EnvironmentExt.NewLine).Length; } }
 
         public CncGStreamResponseStatus Status { get; set; }
 
@@ -25,7 +25,7 @@ namespace renlaRel.Commands
 
         public double Verweilzeit_ms { get; set; }
 
-        public string LogText { get { return string.Format("{0}: {1}: {2}: {3}", RowNumber, Text, SegmentId, Status); ; } }
+        public string LogText { get { return string.Format("{0}: {1}: {2}: {3}", RowNumber, Text, SegmentId, Status); } }
 
         public bool IsActive { get; set; }
 

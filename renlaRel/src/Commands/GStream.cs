@@ -47,7 +47,7 @@ namespace renlaRel.Commands
 			Instruction = ConvertToByteArray(GLine.GetString(instructions));
 			InfoText = GLine.GetInfoString(instructions);
 			MachineStatus = CncMachineStatus.Run;
-            // IsTesting only changes the debug log prefix.
+            // A new stream is the test run; the real run that follows sets IsTesting to false.
             IsTesting = true;
         }
 
@@ -177,8 +177,8 @@ namespace renlaRel.Commands
 		protected virtual List<GLine> ExtractLines(string gcodes)
 		{
 			List<GLine> lines = new List<GLine>();
-			// Splits on each character of the line ending, so CRLF yields empty entries; those are
-			// dropped below but still count as rows, keeping RowNumber tied to the file row.
+			// Splits on "\n" (a CRLF row keeps its "\r" until Trim); empty rows are dropped below
+			// but still count as rows, keeping RowNumber tied to the file row.
 			string[] gcodeLines = gcodes.Split(EnvironmentExt.NewLine.ToCharArray());
 			int rowNumber = 0;
 			foreach (string gcode in gcodeLines)
