@@ -229,11 +229,11 @@ namespace renlaRel
                 try
                 {
                     _guiMachine.MoveNextAndRunDispMode(Activity.CheckGCodeNegativ);
-                    // The message is looked up at velrotro_Fehlercode2 - 100, so code 105 reads
+                    // The message is looked up at velrotro_Fehlercode2 - Error (100), so code 105 reads
                     // konstanten.fehler[5]. A code outside the table throws and falls through to
                     // the catch.
                     MessageBox.Show(
-                        e.InfoText + "\r\n" + konstanten.fehler[variablen.velrotro_Fehlercode2 - 100],
+                        e.InfoText + "\r\n" + konstanten.fehler[variablen.velrotro_Fehlercode2 - (int)CncGStreamResponseStatus.Error],
                         "Fehler",
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Warning);
